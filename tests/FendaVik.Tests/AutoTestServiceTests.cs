@@ -87,12 +87,12 @@ namespace FendaVik.Tests
                     Assert.Equal("0", result);
                     // The failing step sends its log line, its progress and an alarm naming it;
                     // each step before it added 25 to the progress.
-                    int steps = ValuesOf(messages, Helper.CustomMessage.ViewLog).Length;
-                    string failingStep = ValuesOf(messages, Helper.CustomMessage.ViewLog).Last();
+                    string[] steps = ValuesOf(messages, Helper.CustomMessage.ViewLog);
+                    string failingStep = steps.Last();
                     Assert.Equal(new[]
                     {
                         new KeyValuePair<Helper.CustomMessage, string>(Helper.CustomMessage.ViewLog, failingStep),
-                        new KeyValuePair<Helper.CustomMessage, string>(Helper.CustomMessage.Progress, (25 * steps).ToString()),
+                        new KeyValuePair<Helper.CustomMessage, string>(Helper.CustomMessage.Progress, (25 * steps.Length).ToString()),
                         new KeyValuePair<Helper.CustomMessage, string>(Helper.CustomMessage.Alarm, failingStep),
                         new KeyValuePair<Helper.CustomMessage, string>(Helper.CustomMessage.Result, "0")
                     }, messages.Skip(messages.Count - 4));

@@ -8,7 +8,7 @@ namespace FendaVik.Tests
 {
     public class FormConfigureTests
     {
-        internal static IEnumerable<Control> AllControls(Control parent)
+        private static IEnumerable<Control> AllControls(Control parent)
         {
             foreach (Control control in parent.Controls)
             {
