@@ -25,7 +25,7 @@ namespace FendaVik
 
         /// <summary>
         /// The handler is invoked without a null check, so a subscriber must be attached before Run
-        /// starts or the first step throws and Run's catch ends the loop silently.
+        /// starts or the first step throws and Run's catch ends the loop.
         /// </summary>
         public delegate void SendMessageEventHandler(Helper.CustomMessage customMessage, string recv);
         public event SendMessageEventHandler SendMessage;
@@ -45,8 +45,9 @@ namespace FendaVik
         // 轮询运行
         public virtual void Run(object obj)
         {
-            // Any exception, including a missing SendMessage subscriber, ends the polling loop
-            // without reporting a result.
+            // Any exception, including a missing or throwing SendMessage subscriber, ends the
+            // polling loop; a step that throws before a result was sent reports Result "0" to a
+            // subscriber that can still take it.
             try
             {
                 while (this.FlagW)
@@ -65,6 +66,13 @@ namespace FendaVik
             }
             catch (Exception)
             {
+                try
+                {
+                    if (this.FlagW) this.SendMessage?.Invoke(Helper.CustomMessage.Result, "0");
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 

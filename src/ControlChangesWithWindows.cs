@@ -66,10 +66,13 @@ namespace FendaVik
                         con.Top = (int)a;
 
                         // The font scales only with the vertical ratio. For example, a 9 pt font
-                        // at half height becomes 4.5 pt, and a ratio of zero throws in the Font
-                        // constructor.
+                        // at half height becomes 4.5 pt; a ratio of zero, as when the form is
+                        // minimized, keeps the current font.
                         var currentSize = Convert.ToSingle(mytag[4]) * newy;//字体大小
-                        con.Font = new Font(con.Font.Name, currentSize, con.Font.Style, con.Font.Unit);
+                        if (currentSize > 0)
+                        {
+                            con.Font = new Font(con.Font.Name, currentSize, con.Font.Style, con.Font.Unit);
+                        }
 
                         if (con.Controls.Count > 0)
                         {

@@ -98,6 +98,26 @@ namespace FendaVik.Tests
         }
 
         [Fact]
+        public void AZeroHeightKeepsTheFontAndTheNextResizeRestoresAll()
+        {
+            using (Control reference = new Control())
+            {
+                // A reference docked in a minimized form has no height.
+                reference.Size = new Size(400, 300);
+                this.changes.MethodForLoad(this.form, reference);
+
+                reference.Size = new Size(400, 0);
+                this.changes.MethodForResize(this.form, reference);
+                Assert.Equal(0, this.button.Height);
+                Assert.Equal(9F, this.button.Font.Size);
+
+                reference.Size = new Size(400, 300);
+                this.changes.MethodForResize(this.form, reference);
+                Assert.Equal(new Rectangle(13, 41, 75, 25), this.button.Bounds);
+            }
+        }
+
+        [Fact]
         public void AControlAddedAfterLoadIsLeftAsItIs()
         {
             this.changes.MethodForLoad(this.form);
